@@ -15,6 +15,11 @@ namespace CalmeLor
 {
     public partial class UserControlBasePage : System.Web.UI.UserControl
     {
+        protected Sys.Bll.CalmeLor_news ___CalmeLor_news_Bll;
+        protected Sys.Model.CalmeLor_news ___CalmeLor_news_Model;
+        protected Sys.Bll.CalmeLor_class ___CalmeLor_class_Bll;
+        protected Sys.Model.CalmeLor_class ___CalmeLor_class_Model;
+        protected CalmeLorConfig ___WebConfig;
         /// <summary>
         /// 出现错误的异常处理
         /// </summary>
